@@ -13,6 +13,8 @@ using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing.Layout;
 
 using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Snippets.Font;
 #endregion
 
 namespace PDFSecure
@@ -55,6 +57,10 @@ namespace PDFSecure
         public FrmMain()
         {
             InitializeComponent();
+
+            // The watermark font is found among the Windows fonts, else through the fallback resolver.
+            GlobalFontSettings.UseWindowsFontsUnderWindows = true;
+            GlobalFontSettings.FallbackFontResolver = new FailsafeFontResolver();
 
             //Checking to see whether whether the DEMO or the LICENSE Version
             LicenseType = ConfigurationManager.AppSettings["LicenseType"];
@@ -155,7 +161,7 @@ namespace PDFSecure
         {
             // Append mode draws after the existing page content, so the text lands on top of it.
             XGraphics gfx = XGraphics.FromPdfPage(page, XGraphicsPdfPageOptions.Append);
-            XFont font = new XFont("Verdana", 40, XFontStyle.Bold);
+            XFont font = new XFont("Verdana", 40, XFontStyleEx.Bold);
             string watermark = "PrinoVex PDF Split & Merge";
             XSize labelFormatSize = gfx.MeasureString(watermark, font);
 
