@@ -468,9 +468,9 @@ namespace PDFSecure
                             outputDocument.Pages.Add(page);
                             count++;
 
-                            // A chunk is written when it reaches secrOpt pages; 12 pages at 4 per
-                            // file give three files.
-                            if (count == secrOpt)
+                            // A chunk is written when it reaches secrOpt pages or the last page;
+                            // 5 pages at 2 per file give three files, the last with page 5 alone.
+                            if (count == secrOpt || (fileCount - 1) * secrOpt + count == totalPages)
                             {
 
                                 // fileName keeps its extension, so splitting "report.pdf" gives
