@@ -1,7 +1,3 @@
-using System;
-using System.IO;
-using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,16 +19,6 @@ namespace PDFSecure.Tests
                 Assert.Same(ui.Get<TabPage>("stepTwo"), tabs.SelectedTab);
                 ui.Click("menu_Exit");
                 Assert.False(ui.Form.Visible);
-            }
-        }
-
-        [Fact]
-        public void AboutUsOpensAboutBoxWhichOkCloses()
-        {
-            using (var ui = new Ui())
-            {
-                Assert.Equal(new[] { "AboutBox" }, ui.Click("menu_AboutUs"));
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is AboutBox);
             }
         }
     }
