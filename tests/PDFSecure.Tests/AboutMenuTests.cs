@@ -30,6 +30,19 @@ namespace PDFSecure.Tests
         }
 
         [Fact]
+        public void ViewWebsiteHandsTheAddressToTheBrowserOnPath()
+        {
+            using (var ui = new Ui())
+            {
+                string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+                Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+                Environment.SetEnvironmentVariable("IEXPLORE_LOG", Path.Combine(ui.Dir, "browser.log"));
+                ui.Click("menu_Website");
+                Assert.Equal("http://www.pdfsplitmerge.example", LoggedLine(Path.Combine(ui.Dir, "browser.log")));
+            }
+        }
+
+        [Fact]
         public void HelpStartsTheViewerWithHelpChmBesideTheProgram()
         {
             using (var ui = new Ui())
